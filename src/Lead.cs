@@ -1,0 +1,9 @@
+/*
+ * One lead that a session collects into its Results list.
+ */
+namespace Obsalin
+{
+    public class Lead
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * One target that a session works through from its Targets list.
+ */
+namespace Obsalin
+{
+    public class LeadTarget
+    {
+    }
+}

@@ -1,0 +1,9 @@
+/*
+ * One entry of a session's Logs list.
+ */
+namespace Obsalin
+{
+    public class Log
+    {
+    }
+}
