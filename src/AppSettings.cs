@@ -225,8 +225,8 @@ public class AppSettings
     {
         this.Username = "";
         this.Password = "";
-        this.PhoneFormat = global::Module1.SERT("ㄼㄑㄚㄘㄏㄔㄜㅝㅕㅖㅏㅌㅎㅔ", 1568485757);
-        this.FilterPhoneInitial = global::Module1.SERT("\u07FC", 325060554);
+        this.PhoneFormat = Module1.SERT("ㄼㄑㄚㄘㄏㄔㄜㅝㅕㅖㅏㅌㅎㅔ", 1568485757);
+        this.FilterPhoneInitial = Module1.SERT("\u07FC", 325060554);
         this.IsSaveOnlyHasPhone = false;
         this.IntervalListMin = 1;
         this.IntervalListMax = 5;
@@ -234,6 +234,6 @@ public class AppSettings
         this.IntervalNextPageMax = 5;
         this.IntervalDetailMin = 1;
         this.IntervalDetailMax = 5;
-        this.FilterUrls = global::Module1.SERT("", 51787949);
+        this.FilterUrls = Module1.SERT("", 51787949);
     }
 }
